@@ -1,0 +1,27 @@
+using UnityEngine;
+using UnityStandardAssets.ImageEffects;
+using System.Text; //テキストのエンコードを扱うクラス
+/// <summary>
+/// Reward picture for gallery page 3. It needs both stage 3 and stage 4 cleared, and is shown at
+/// 0.6 scale.
+/// </summary>
+public class gohobiScript3 : MonoBehaviour {
+	
+	// Use this for initialization
+	void Start () {
+		
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		if(gyarariScript.gyarariflg==1&&gyarariScript.gyararipage==3&&mokouScript.stage3clearflg==1&&mokouScript.stage4clearflg==1)
+		{
+			transform.GetComponent<RectTransform> ().localScale = new Vector3(0.6f,0.6f,0.6f);
+		}
+		else
+		{
+			transform.GetComponent<RectTransform> ().localScale = new Vector3(0,0,0);
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class questpageScript : MonoBehaviour
+{
+    // Use this for initialization
+    void Start()
+    {
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+
+        // Shows the page number as text; string.Empty plus the int converts it to a string.
+        GetComponent<UnityEngine.UI.Text>().text = string.Empty + FenviTorScript.questpage;
+        // While the dialogue is closed the number is blanked, overriding the text set just above.
+        if (FenviTorScript.kaiwaflg == 0) {
+            GetComponent<UnityEngine.UI.Text>().text = string.Empty;
+        }
+    }
+}
