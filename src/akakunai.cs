@@ -24,7 +24,7 @@ public class akakunai10Script : MonoBehaviour {
 		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (kunaix+FenviTorScript.mmdx, 0.33f, kunaiz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
 		// Facing uses kunaiyy, the same angle that drives the path.
 		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
 		// Tested after the move, so the parking spot at 90000 wins within the same frame. kunaix
@@ -64,7 +64,7 @@ public class akakunai11Script : MonoBehaviour {
 		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (kunaix+FenviTorScript.mmdx, 0.33f, kunaiz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
 		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
 			
@@ -97,7 +97,7 @@ public class akakunai12Script : MonoBehaviour {
 		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (kunaix+FenviTorScript.mmdx, 0.33f, kunaiz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
 		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
 			
@@ -130,7 +130,7 @@ public class akakunai13Script : MonoBehaviour {
 		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (kunaix+FenviTorScript.mmdx, 0.33f, kunaiz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
 		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
 			
@@ -163,7 +163,7 @@ public class akakunai14Script : MonoBehaviour {
 		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (kunaix+FenviTorScript.mmdx, 0.33f, kunaiz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
 		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
 			

@@ -26,7 +26,7 @@ public class akanaihu8 : MonoBehaviour {
 		
 		// urokox and urokoz are offsets from FenviTorScript's mmdx and mmdz, so the projectile is
 		// carried along when that origin moves.
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		// Facing follows tekiyy, not urokoyy, so the model can point away from its path.
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		// Checked after the position is written, so the parking spot overrides it within the same
@@ -73,7 +73,7 @@ public class akanaihu9 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -108,7 +108,7 @@ public class kinaihu1 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -140,7 +140,7 @@ public class kinaihu10 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -173,7 +173,7 @@ public class kinaihu2 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -205,7 +205,7 @@ public class kinaihu3 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -237,7 +237,7 @@ public class kinaihu4 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -269,7 +269,7 @@ public class kinaihu5 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -301,7 +301,7 @@ public class kinaihu6 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -333,7 +333,7 @@ public class kinaihu7 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -365,7 +365,7 @@ public class kinaihu8 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -397,7 +397,7 @@ public class kinaihu9 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -430,7 +430,7 @@ public class akahosi1 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -460,7 +460,7 @@ public class akahosi2 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -492,7 +492,7 @@ public class akahosi3 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -524,7 +524,7 @@ public class akahosi4 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -556,7 +556,7 @@ public class akahosi5 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -588,7 +588,7 @@ public class akahosi6 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -620,7 +620,7 @@ public class akahosi7 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			
@@ -652,7 +652,7 @@ public class akahosi8 : MonoBehaviour {
 		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
 		
-		this.transform.position = new Vector3 (urokox+FenviTorScript.mmdx, 0.264f, urokoz+FenviTorScript.mmdz);
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
 		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
 		if(mokouScript.hissatuflg==1){
 			

@@ -27,7 +27,7 @@ public class cameraScript : MonoBehaviour {
         {
             // Orbits the origin so the yaw ends at mokoukakudo - 180; e.g. mokoukakudo 90 with yaw
             // 30 turns -120 to yaw 270. The flag is cleared so this runs once per request.
-            transform.RotateAround(new Vector3(0, 0, 0), new Vector3(0, 1, 0), mokouScript.mokoukakudo - transform.eulerAngles.y - 180);
+            transform.RotateAround(new Vector3(0, 0, 0), new Vector3(0, 1, 0), (float)(mokouScript.mokoukakudo - transform.eulerAngles.y - 180));
             sitenScript.sitenhenkouflg = 0;
         }
 

@@ -13,7 +13,7 @@ public class danmaku1Script : MonoBehaviour {
   
       // Orbits the enemy position offset by mmdx/mmdz at 90 degrees per second, one lap every 4
       // seconds.
-      transform.RotateAround(new Vector3(FenviTorScript.tekix + FenviTorScript.mmdx, 0.48f, FenviTorScript.tekiz + FenviTorScript.mmdz), new Vector3(0, 1, 0), 90 * Time.deltaTime);
+      transform.RotateAround(new Vector3(FenviTorScript.tekix + (float)FenviTorScript.mmdx, 0.48f, FenviTorScript.tekiz + (float)FenviTorScript.mmdz), new Vector3(0, 1, 0), 90 * Time.deltaTime);
         
         
 

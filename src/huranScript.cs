@@ -37,7 +37,7 @@ public class huranScript : MonoBehaviour
 
         // The position is rebuilt each frame from the boss offset plus the mmd base, so any
         // movement applied to this transform elsewhere is overwritten.
-        transform.position = new Vector3(FenviTorScript.tekix + FenviTorScript.mmdx, FenviTorScript.tekiy, FenviTorScript.tekiz + FenviTorScript.mmdz);
+        transform.position = new Vector3(FenviTorScript.tekix + (float)FenviTorScript.mmdx, FenviTorScript.tekiy, FenviTorScript.tekiz + (float)FenviTorScript.mmdz);
 
          if (FenviTorScript.koudouflg == 2 || FenviTorScript.koudouflg == 3 ||
             FenviTorScript.koudouflg == 4 || FenviTorScript.koudouflg == 5)

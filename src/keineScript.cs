@@ -32,7 +32,7 @@ public class keineScript : MonoBehaviour {
 		}
 		// Enemy position is its own offset plus the shared mmd offset on x and z, while y is taken
 		// as is.
-		transform.position = new Vector3(FenviTorScript.tekix +FenviTorScript.mmdx,FenviTorScript.tekiy,FenviTorScript.tekiz+FenviTorScript.mmdz);
+		transform.position = new Vector3(FenviTorScript.tekix +(float)FenviTorScript.mmdx,FenviTorScript.tekiy,FenviTorScript.tekiz+(float)FenviTorScript.mmdz);
 
 		// In action states 2 to 5 the enemy faces the origin, and its resulting angles are
 		// published so the volley code below and other scripts can aim from them.

@@ -37,9 +37,9 @@ public class remiliaScript : MonoBehaviour {
 
 		// Position is the shared enemy coordinate plus the mmdx/mmdz offset; tekiy is used alone,
 		// with no offset.
-		transform.position = new Vector3(FenviTorScript.tekix + FenviTorScript.mmdx,
+		transform.position = new Vector3(FenviTorScript.tekix + (float)FenviTorScript.mmdx,
 		                                 FenviTorScript.tekiy,
-		                                 FenviTorScript.tekiz + FenviTorScript.mmdz);
+		                                 FenviTorScript.tekiz + (float)FenviTorScript.mmdz);
 
 		// In these states the model turns to face the origin and publishes its angles back to
 		// FenviTorScript, so the bullet spawns below read this frame's heading through tekiyy.

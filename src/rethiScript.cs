@@ -32,9 +32,9 @@ public class rethiScript : MonoBehaviour {
 			GetComponent<Animator>().SetInteger("hissatuflg", 2);
 		}
 
-		transform.position = new Vector3(FenviTorScript.tekix + FenviTorScript.mmdx,
+		transform.position = new Vector3(FenviTorScript.tekix + (float)FenviTorScript.mmdx,
 		                                 FenviTorScript.tekiy,
-		                                 FenviTorScript.tekiz + FenviTorScript.mmdz);
+		                                 FenviTorScript.tekiz + (float)FenviTorScript.mmdz);
 
 		// The yaw written here is read by the spawns below in the same frame, so this block must
 		// run before them.
