@@ -178,3 +178,993 @@ public class akakunai14Script : MonoBehaviour {
 		}
 	}
 }
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai1Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai2Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai3Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai4Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai5Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai6Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai7Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai8Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai9Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai15Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai16Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai17Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai18Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai19Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai20Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai21Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai22Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai23Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai24Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai25Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai26Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai27Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai28Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai29Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai30Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai31Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai32Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai33Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai34Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akakunai10Script, with separate static state.
+/// </summary>
+public class akakunai35Script : MonoBehaviour {
+	public static float kunaiyy;
+	public static float kunaix=0.3f;
+	public static float kunaiz=916.4f;
+	public static float kunaispeed=0.12f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		kunaiz += (float)(Math.Cos(kunaiyy * Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		kunaix -= (float)(Math.Sin(kunaiyy *Math.PI / 180.0)* FenviTorScript.kunaispeed);
+		
+		this.transform.position = new Vector3 (kunaix+(float)FenviTorScript.mmdx, 0.33f, kunaiz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, kunaiyy, 0 );
+		if(mokouScript.hissatuflg==1||mokouScript.stageflg==0||mokouScript.winflg!=0){
+			
+			this.transform.position = new Vector3 (0, 90000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}

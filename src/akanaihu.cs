@@ -89,6 +89,390 @@ public class akanaihu9 : MonoBehaviour {
 	}
 }
 /// <summary>
+/// Same as akanaihu8, with separate static state.
+/// </summary>
+public class akanaihu1 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
+		if(mokouScript.hissatuflg==1){
+			
+			this.transform.position = new Vector3 (0, 9000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akanaihu8, with separate static state.
+/// </summary>
+public class akanaihu2 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
+		if(mokouScript.hissatuflg==1){
+			
+			this.transform.position = new Vector3 (0, 9000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akanaihu8, with separate static state.
+/// </summary>
+public class akanaihu3 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
+		if(mokouScript.hissatuflg==1){
+			
+			this.transform.position = new Vector3 (0, 9000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akanaihu8, with separate static state.
+/// </summary>
+public class akanaihu4 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
+		if(mokouScript.hissatuflg==1){
+			
+			this.transform.position = new Vector3 (0, 9000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akanaihu8, with separate static state.
+/// </summary>
+public class akanaihu5 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
+		if(mokouScript.hissatuflg==1){
+			
+			this.transform.position = new Vector3 (0, 9000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akanaihu8, with separate static state.
+/// </summary>
+public class akanaihu6 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
+		if(mokouScript.hissatuflg==1){
+			
+			this.transform.position = new Vector3 (0, 9000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akanaihu8, with separate static state.
+/// </summary>
+public class akanaihu7 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
+		if(mokouScript.hissatuflg==1){
+			
+			this.transform.position = new Vector3 (0, 9000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akanaihu8, with separate static state.
+/// </summary>
+public class akanaihu10 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
+		if(mokouScript.hissatuflg==1){
+			
+			this.transform.position = new Vector3 (0, 9000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akanaihu8, with separate static state.
+/// </summary>
+public class akanaihu11 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
+		if(mokouScript.hissatuflg==1){
+			
+			this.transform.position = new Vector3 (0, 9000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akanaihu8, with separate static state.
+/// </summary>
+public class akanaihu12 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
+		if(mokouScript.hissatuflg==1){
+			
+			this.transform.position = new Vector3 (0, 9000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akanaihu8, with separate static state.
+/// </summary>
+public class akanaihu13 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
+		if(mokouScript.hissatuflg==1){
+			
+			this.transform.position = new Vector3 (0, 9000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
+/// Same as akanaihu8, with separate static state.
+/// </summary>
+public class akanaihu14 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+		urokox += (float)(Math.Sin(urokoyy * Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(Math.Cos(urokoyy *Math.PI / 180.0)* FenviTorScript.sakuraurokospeed);
+		
+		this.transform.position = new Vector3 (urokox+(float)FenviTorScript.mmdx, 0.264f, urokoz+(float)FenviTorScript.mmdz);
+		this.transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy, 0 );
+		if(mokouScript.hissatuflg==1){
+			
+			this.transform.position = new Vector3 (0, 9000, 0 );
+		}
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp -=mokouScript.damage;
+			mokouScript.muteki = 0.15f;
+			pityunScript.saisei=1;
+		}
+	}
+}
+/// <summary>
 /// Same flight and hit rules as akanaihu8, but it steps by FenviTorScript.kunaispeed instead. Each
 /// class has its own statics, so the kinaihu classes fly independently.
 /// </summary>

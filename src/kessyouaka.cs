@@ -107,6 +107,43 @@ public class kessyouaka18 : MonoBehaviour {
 /// <summary>
 /// Same as kessyouaka17, with its own statics at sakuraurokospeed.
 /// </summary>
+public class kessyouaka1 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+
+		urokox += (float)(System.Math.Sin (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(System.Math.Cos (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+
+		transform.position = new Vector3 (urokox + (float)FenviTorScript.mmdx, 0.264f, urokoz + (float)FenviTorScript.mmdz);
+
+		transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy,0);
+
+		if(mokouScript.hissatuflg == 1){
+			transform.position = new Vector3(0,9000,0);
+		
+		}
+		
+		
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp-=mokouScript.damage;
+			mokouScript.muteki=0.15f;
+			pityunScript.saisei = 1;
+			
+		}
+	}
+}
+/// <summary>
+/// Same as kessyouaka17, with its own statics at sakuraurokospeed.
+/// </summary>
 public class kessyouaka2 : MonoBehaviour {
 	public static float urokoyy;
 	public static float urokox=0.3f;
@@ -367,6 +404,265 @@ public class kessyouaka8 : MonoBehaviour {
 /// Same as kessyouaka17, with its own statics at sakuraurokospeed.
 /// </summary>
 public class kessyouaka9 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+
+		urokox += (float)(System.Math.Sin (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(System.Math.Cos (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+
+		transform.position = new Vector3 (urokox + (float)FenviTorScript.mmdx, 0.264f, urokoz + (float)FenviTorScript.mmdz);
+
+		transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy,0);
+
+		if(mokouScript.hissatuflg == 1){
+			transform.position = new Vector3(0,9000,0);
+		
+		}
+		
+		
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp-=mokouScript.damage;
+			mokouScript.muteki=0.15f;
+			pityunScript.saisei = 1;
+			
+		}
+	}
+}
+/// <summary>
+/// Same as kessyouaka17, with its own statics at sakuraurokospeed.
+/// </summary>
+public class kessyouaka10 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+
+		urokox += (float)(System.Math.Sin (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(System.Math.Cos (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+
+		transform.position = new Vector3 (urokox + (float)FenviTorScript.mmdx, 0.264f, urokoz + (float)FenviTorScript.mmdz);
+
+		transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy,0);
+
+		if(mokouScript.hissatuflg == 1){
+			transform.position = new Vector3(0,9000,0);
+		
+		}
+		
+		
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp-=mokouScript.damage;
+			mokouScript.muteki=0.15f;
+			pityunScript.saisei = 1;
+			
+		}
+	}
+}
+/// <summary>
+/// Same as kessyouaka17, with its own statics at sakuraurokospeed.
+/// </summary>
+public class kessyouaka11 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+
+		urokox += (float)(System.Math.Sin (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(System.Math.Cos (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+
+		transform.position = new Vector3 (urokox + (float)FenviTorScript.mmdx, 0.264f, urokoz + (float)FenviTorScript.mmdz);
+
+		transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy,0);
+
+		if(mokouScript.hissatuflg == 1){
+			transform.position = new Vector3(0,9000,0);
+		
+		}
+		
+		
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp-=mokouScript.damage;
+			mokouScript.muteki=0.15f;
+			pityunScript.saisei = 1;
+			
+		}
+	}
+}
+/// <summary>
+/// Same as kessyouaka17, with its own statics at sakuraurokospeed.
+/// </summary>
+public class kessyouaka12 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+
+		urokox += (float)(System.Math.Sin (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(System.Math.Cos (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+
+		transform.position = new Vector3 (urokox + (float)FenviTorScript.mmdx, 0.264f, urokoz + (float)FenviTorScript.mmdz);
+
+		transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy,0);
+
+		if(mokouScript.hissatuflg == 1){
+			transform.position = new Vector3(0,9000,0);
+		
+		}
+		
+		
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp-=mokouScript.damage;
+			mokouScript.muteki=0.15f;
+			pityunScript.saisei = 1;
+			
+		}
+	}
+}
+/// <summary>
+/// Same as kessyouaka17, with its own statics at sakuraurokospeed.
+/// </summary>
+public class kessyouaka13 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+
+		urokox += (float)(System.Math.Sin (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(System.Math.Cos (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+
+		transform.position = new Vector3 (urokox + (float)FenviTorScript.mmdx, 0.264f, urokoz + (float)FenviTorScript.mmdz);
+
+		transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy,0);
+
+		if(mokouScript.hissatuflg == 1){
+			transform.position = new Vector3(0,9000,0);
+		
+		}
+		
+		
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp-=mokouScript.damage;
+			mokouScript.muteki=0.15f;
+			pityunScript.saisei = 1;
+			
+		}
+	}
+}
+/// <summary>
+/// Same as kessyouaka17, with its own statics at sakuraurokospeed.
+/// </summary>
+public class kessyouaka14 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+
+		urokox += (float)(System.Math.Sin (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(System.Math.Cos (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+
+		transform.position = new Vector3 (urokox + (float)FenviTorScript.mmdx, 0.264f, urokoz + (float)FenviTorScript.mmdz);
+
+		transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy,0);
+
+		if(mokouScript.hissatuflg == 1){
+			transform.position = new Vector3(0,9000,0);
+		
+		}
+		
+		
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp-=mokouScript.damage;
+			mokouScript.muteki=0.15f;
+			pityunScript.saisei = 1;
+			
+		}
+	}
+}
+/// <summary>
+/// Same as kessyouaka17, with its own statics at sakuraurokospeed.
+/// </summary>
+public class kessyouaka15 : MonoBehaviour {
+	public static float urokoyy;
+	public static float urokox=0.3f;
+	public static float urokoz=916.4f;
+	// Use this for initialization
+	void Start () {
+	}
+	
+	// Update is called once per frame
+	void Update () {
+
+		urokox += (float)(System.Math.Sin (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+		urokoz += (float)(System.Math.Cos (urokoyy * System.Math.PI / 180 * 1) * FenviTorScript.sakuraurokospeed);
+
+		transform.position = new Vector3 (urokox + (float)FenviTorScript.mmdx, 0.264f, urokoz + (float)FenviTorScript.mmdz);
+
+		transform.eulerAngles = new Vector3 (0, FenviTorScript.tekiyy,0);
+
+		if(mokouScript.hissatuflg == 1){
+			transform.position = new Vector3(0,9000,0);
+		
+		}
+		
+		
+	}
+	void OnTriggerStay(Collider other){
+		if (mokouScript.muteki <= 0) {
+			mokouScript.mokouhp-=mokouScript.damage;
+			mokouScript.muteki=0.15f;
+			pityunScript.saisei = 1;
+			
+		}
+	}
+}
+/// <summary>
+/// Same as kessyouaka17, with its own statics at sakuraurokospeed.
+/// </summary>
+public class kessyouaka16 : MonoBehaviour {
 	public static float urokoyy;
 	public static float urokox=0.3f;
 	public static float urokoz=916.4f;
