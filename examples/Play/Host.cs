@@ -18,6 +18,14 @@ public static class Host
     /// <summary>Frames from the victory pose's start to its end, and between two events of the special move's clip.</summary>
     public const int victoryFrames = 120, clipStep = 10;
 
+    /// <summary>The events of the special move's clip, one every clipStep frames while hissatuflg is 1.</summary>
+    static readonly string[] specialMove =
+    {
+        "hissatucamera1", "pantion", "hissatucamera2", "pantion", "hissatucamera3", "pantion", "hissatucamera4", "pantion",
+        "hissatucamera5", "pantion", "hissatucamera6", "pantion", "hissatucamera7", "pantion", "hissatucamera8", "pantion",
+        "pantiontuyoi", "hissatucamera0", "hissatuend",
+    };
+
     static readonly Vector3 joystickAt = new Vector3(200, 200, 0);
     static int victory, clip, lastHissatu;
     static bool held;
@@ -73,7 +81,7 @@ public static class Host
             return;
         }
         Vector3 at = player.transform.position;
-        foreach (GameObject o in new List<GameObject>(Engine.Objects))
+        foreach (GameObject o in Engine.Objects)
         {
             Vector3 shot = o.transform.position;
             if (IsShot(o) && o.activeInHierarchy && Across(shot, at) < shotReach && Math.Abs(shot.y - at.y) < 2)
@@ -120,18 +128,9 @@ public static class Host
         }
         lastHissatu = hissatu;
         clip = hissatu == 1 ? clip + 1 : 0;
-        if (clip > 0 && clip % clipStep == 0)
+        if (clip > 0 && clip % clipStep == 0 && clip / clipStep <= specialMove.Length)
         {
-            int step = clip / clipStep - 1;
-            string[] ending = { "pantiontuyoi", "hissatucamera0", "hissatuend" };
-            if (step < 16)
-            {
-                player.SendMessage(step % 2 == 0 ? "hissatucamera" + (step / 2 + 1) : "pantion");
-            }
-            else if (step < 19)
-            {
-                player.SendMessage(ending[step - 16]);
-            }
+            player.SendMessage(specialMove[clip / clipStep - 1]);
         }
     }
 

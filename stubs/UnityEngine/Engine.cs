@@ -16,8 +16,6 @@ namespace UnityEngine
         /// <summary>The names of the objects whose sound was heard, oldest first; the host empties it.</summary>
         public static readonly List<string> heard = new List<string>();
 
-        public static int frameCount { get; private set; }
-
         /// <summary>Every object of the open scenes, in the order they were made.</summary>
         public static IReadOnlyList<GameObject> Objects { get { return objects; } }
 
@@ -33,7 +31,6 @@ namespace UnityEngine
             scenes.Clear();
             pending.Clear();
             heard.Clear();
-            frameCount = 0;
             Input.Clear();
             PlayerPrefs.Reload();
         }
@@ -65,7 +62,6 @@ namespace UnityEngine
         /// </summary>
         public static void Frame()
         {
-            frameCount++;
             Input.NextFrame();
             List<MonoBehaviour> scripts = new List<MonoBehaviour>();
             foreach (GameObject o in objects)

@@ -63,17 +63,10 @@ namespace UnityEngine
             Engine.Add(this);
         }
 
-        public bool activeSelf { get { return active; } }
-
         /// <summary>An object is active only while it and all its parents are.</summary>
         public bool activeInHierarchy
         {
             get { return active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
-        }
-
-        public void SetActive(bool value)
-        {
-            active = value;
         }
 
         public void SetActiveRecursively(bool state)

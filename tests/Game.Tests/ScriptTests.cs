@@ -37,9 +37,9 @@ public class ScriptTests
 
         FenviTorScript.queststyle = 2;
         Engine.Frame();
-        Assert.True(board.transform.Find("questkami4q2").gameObject.activeSelf);
-        Assert.False(board.transform.Find("questkami4q1").gameObject.activeSelf);
-        Assert.False(board.transform.Find("questkami3q2").gameObject.activeSelf);
+        Assert.True(board.transform.Find("questkami4q2").gameObject.activeInHierarchy);
+        Assert.False(board.transform.Find("questkami4q1").gameObject.activeInHierarchy);
+        Assert.False(board.transform.Find("questkami3q2").gameObject.activeInHierarchy);
         Assert.Equal(0.8f, star.transform.localScale.x);
 
         FenviTorScript.questpage = 3;
