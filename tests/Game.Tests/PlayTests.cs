@@ -147,6 +147,18 @@ public class PlayTests
     }
 
     [Fact]
+    public void InAFightAStepOutOfTheArenaCircleIsUndone()
+    {
+        Battle(1);
+        FenviTorScript.mmdx = 24;
+        FenviTorScript.mmdz = 0;
+        Host.Drag(-100, 0);
+        Host.Frames(30);
+        Assert.True(FenviTorScript.mmdx > 23.9);
+        Assert.True(FenviTorScript.mmdx * FenviTorScript.mmdx + FenviTorScript.mmdz * FenviTorScript.mmdz <= 24.1 * 24.1);
+    }
+
+    [Fact]
     public void FutoLaunchesTheShotsOfTheHoldersShownWithIt()
     {
         Battle(15);
@@ -238,6 +250,7 @@ public class PlayTests
 
         Host.Frames(Host.clipStep);
         Assert.Equal(1, mokouScript.cameranottori);
+        Assert.Equal(0, FenviTorScript.mmdx);
         Host.Frames(1);
         Assert.Contains("camera x=-1.71 y=1.22 z=-2.98 yaw=0.86", Host.Show());
         Host.Frames(20 * Host.clipStep);

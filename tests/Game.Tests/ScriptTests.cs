@@ -167,6 +167,34 @@ public class ScriptTests
     }
 
     [Fact]
+    public void ShotsParkAwayDuringTheSpecialMoveAndKnivesAlsoOutsideAFight()
+    {
+        Fresh.Start();
+        sakurauroko7Script scale = Fresh.Make<sakurauroko7Script>();
+        aokyu3 ball = Fresh.Make<aokyu3>();
+        akakunai20Script knife = Fresh.Make<akakunai20Script>();
+        mokouScript.stageflg = 1;
+        mokouScript.hissatuflg = 1;
+        Engine.Frame();
+        Assert.Equal(9000, scale.transform.position.y);
+        Assert.Equal(9000, ball.transform.position.y);
+        Assert.Equal(90000, knife.transform.position.y);
+
+        mokouScript.hissatuflg = 0;
+        mokouScript.winflg = 1;
+        Engine.Frame();
+        Assert.Equal(0.264f, scale.transform.position.y);
+        Assert.Equal(90000, knife.transform.position.y);
+
+        mokouScript.winflg = 0;
+        Engine.Frame();
+        Assert.Equal(0.33f, knife.transform.position.y);
+        mokouScript.stageflg = 0;
+        Engine.Frame();
+        Assert.Equal(90000, knife.transform.position.y);
+    }
+
+    [Fact]
     public void MorphsAddTheirWeightedOffsetsAndSayWhenTheyRescaled()
     {
         Fresh.Start();
