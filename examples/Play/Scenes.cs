@@ -144,8 +144,7 @@ public static class Scenes
                 target = new GameObject(script.Name + "." + push.Name, typeof(RectTransform));
                 target.transform.SetParent(o.transform);
             }
-            Button button = target.GetComponent<Button>() ?? target.AddComponent<Button>();
-            button.onClick.AddListener(() => push.Invoke(behaviour, null));
+            target.AddComponent<Button>().onClick.AddListener(() => push.Invoke(behaviour, null));
         }
         return o;
     }

@@ -109,8 +109,8 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>Calls a script's method by name, private or public, as the engine does; false if it has none.</summary>
-        internal static bool Call(MonoBehaviour script, string name, object value)
+        /// <summary>Calls a script's method by name, private or public, as the engine does, if it has one.</summary>
+        internal static void Call(MonoBehaviour script, string name, object value)
         {
             KeyValuePair<Type, string> key = new KeyValuePair<Type, string>(script.GetType(), name);
             MethodInfo method;
@@ -119,13 +119,11 @@ namespace UnityEngine
                 method = key.Key.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
                 methods[key] = method;
             }
-            if (method == null)
+            if (method != null)
             {
-                return false;
+                object[] args = method.GetParameters().Length == 0 ? null : new object[] { value };
+                method.Invoke(script, BindingFlags.DoNotWrapExceptions, null, args, null);
             }
-            object[] args = method.GetParameters().Length == 0 ? null : new object[] { value };
-            method.Invoke(script, BindingFlags.DoNotWrapExceptions, null, args, null);
-            return true;
         }
     }
 }
