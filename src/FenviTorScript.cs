@@ -369,6 +369,11 @@ public class FenviTorScript : MonoBehaviour {
 			reti.SetActiveRecursively(false);
 			kasen.SetActiveRecursively(false);
 			papaudonge.SetActiveRecursively(false);	
+			paparethi.SetActiveRecursively(false);
+			papahina.SetActiveRecursively(false);
+			papakeine.SetActiveRecursively(false);
+			papaRemilia.SetActiveRecursively(false);
+			papaFlan.SetActiveRecursively(false);
 
 			eientei.SetActiveRecursively(true);	
 			sakura.SetActiveRecursively(true);			

@@ -66,7 +66,7 @@ public class hpkurukuruScript : MonoBehaviour {
         
         else
         {
-            transform.localRotation = new Quaternion(0, 0, 0, 0);
+            transform.localRotation = new Quaternion(0, 0, 0, 1);
         }
     }
 }

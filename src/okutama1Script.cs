@@ -17,9 +17,8 @@ public class okutama1Script : MonoBehaviour {
         // per lap.
         if (okutamax < 42 && -42 < okutamax && tensuflg == 0) {
             tensuflg = 1;
-            d2mokotanScript.tensuu++;
-            // Scoring while mokoy is below -154 ends the run: the best score is kept, the current
-            // score resets and a sound is requested.
+            // A pass while mokoy is below -154 is a touch: it scores nothing and ends the run, the
+            // best score is kept, the current score resets and a sound is requested.
             if (d2mokotanScript.mokoy < -154) {
                 if (d2mokotanScript.saikoutensuu < d2mokotanScript.tensuu) {
                     d2mokotanScript.saikoutensuu = d2mokotanScript.tensuu;
@@ -27,6 +26,8 @@ public class okutama1Script : MonoBehaviour {
                 d2mokotanScript.tensuu = 0;
                 d2mokotanScript.toutatuflg = 0;
                 d2mokotanScript.saisei = 1;
+            } else {
+                d2mokotanScript.tensuu++;
             }
         }
 

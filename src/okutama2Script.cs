@@ -16,7 +16,6 @@ public class okutama2Script : MonoBehaviour {
         // Each script has its own static tensuflg, so the two obstacles score independently.
         if (okutamax < 42 && -42 < okutamax && tensuflg == 0) {
             tensuflg = 1;
-            d2mokotanScript.tensuu++;
             // Below -154 the pass counts as a defeat: best score kept, score reset and the sound
             // flagged.
             if (d2mokotanScript.mokoy < -154) {
@@ -26,6 +25,8 @@ public class okutama2Script : MonoBehaviour {
                 d2mokotanScript.tensuu = 0;
                 d2mokotanScript.toutatuflg = 0;
                 d2mokotanScript.saisei = 1;
+            } else {
+                d2mokotanScript.tensuu++;
             }
         }
 

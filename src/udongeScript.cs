@@ -2,8 +2,8 @@ using UnityEngine;
 
 /// <summary>
 /// Drives the boss each frame from shared static state: it follows its arena position, faces the
-/// centre in attack modes, and loads bullet start values into the bullet scripts' static fields on
-/// fixed ticks of koudounokori.
+/// player at the world origin in attack modes, and loads bullet start values into the bullet
+/// scripts' static fields on fixed ticks of koudounokori.
 /// </summary>
 public class udongeScript : MonoBehaviour {
 

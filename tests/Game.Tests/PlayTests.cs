@@ -67,6 +67,9 @@ public class PlayTests
     public void MiniGameScoresEachObstacleJumpedAndATouchEndsTheRunKeepingTheBest()
     {
         Start();
+        Host.Frames(60);
+        Assert.Equal(0, d2mokotanScript.saikoutensuu);
+        Assert.Contains("sound d2mokotanScript", Host.Show());
         for (int frame = 0; frame < 300 && d2mokotanScript.tensuu < 3; frame++)
         {
             foreach (string obstacle in new[] { "okutama1Script", "okutama2Script" })
@@ -88,7 +91,7 @@ public class PlayTests
         {
             Host.Frames(1);
         }
-        Assert.Equal(4, d2mokotanScript.saikoutensuu);
+        Assert.Equal(3, d2mokotanScript.saikoutensuu);
         Host.Frames(1);
         Assert.Contains("sound d2mokotanScript", Host.Show());
     }
