@@ -50,7 +50,7 @@ public static class Host
         }
     }
 
-    static GameObject Find(string name)
+    public static GameObject Find(string name)
     {
         foreach (GameObject o in Engine.Objects)
         {
@@ -62,7 +62,7 @@ public static class Host
         return null;
     }
 
-    static float Across(Vector3 a, Vector3 b)
+    public static float Across(Vector3 a, Vector3 b)
     {
         return new Vector3(a.x - b.x, 0, a.z - b.z).magnitude;
     }
@@ -226,7 +226,7 @@ public static class Host
             {
                 lines.Add("camera x=" + F(at.x) + " y=" + F(at.y) + " z=" + F(at.z) + " yaw=" + F(o.transform.eulerAngles.y));
             }
-            else if ((IsShot(o) || o.name == "danmaku1Script") && player != null && (at - player.transform.position).magnitude < 30)
+            else if (IsShot(o) && player != null && (at - player.transform.position).magnitude < 30)
             {
                 lines.Add("shot " + o.name + " x=" + F(at.x) + " z=" + F(at.z));
             }

@@ -2,20 +2,11 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
+using static Host;
 
 /// <summary>The jobs as a player reaches them, through the scenes that the example builds and runs.</summary>
 public class PlayTests
 {
-    static GameObject Find(string name)
-    {
-        return Engine.Objects.FirstOrDefault(o => o.name == name);
-    }
-
-    static float Across(Vector3 a, Vector3 b)
-    {
-        return new Vector3(a.x - b.x, 0, a.z - b.z).magnitude;
-    }
-
     static void Start()
     {
         Fresh.Start();
