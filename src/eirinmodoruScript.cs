@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using UnityEngine;
 
 /// <summary>
@@ -135,11 +134,11 @@ public class eirinmodoruScript : MonoBehaviour
 		// reappear.
 		if (FenviTorScript.eirinflg == 1)
 		{
-			base.GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
+			GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
 		}
 		else
 		{
-			base.GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
+			GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
 		}
 		// The flag is cleared before saving, so each request writes the key exactly once. Only
 		// abilityeirinyaku is saved on this path; the other values wait for eirinmodoruPush.

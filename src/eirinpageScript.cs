@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -14,16 +13,14 @@ public class eirinpageScript : MonoBehaviour
 
 	private void Update()
 	{
-		// Concatenating with empty strings turns the page value into its text form, so a page of 3
-		// displays as "3".
-		base.GetComponent<Text>().text = string.Empty + mokouScript.abilitypage + string.Empty;
+		GetComponent<Text>().text = mokouScript.abilitypage.ToString();
 		if (FenviTorScript.eirinflg == 1)
 		{
-			base.GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
+			GetComponent<RectTransform>().localScale = new Vector3(1f, 1f, 1f);
 		}
 		else
 		{
-			base.GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
+			GetComponent<RectTransform>().localScale = new Vector3(0f, 0f, 0f);
 		}
 	}
 }
