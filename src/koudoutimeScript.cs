@@ -21,7 +21,7 @@ public class koudoutimeScript : MonoBehaviour {
 			GetComponent<RectTransform> ().localScale = new Vector3 (1.0f, 1.0f, 1.0f);
 		}
 		//この一行で数値の更新
-		GetComponent<Text> ().text =string.Empty+ FenviTorScript.koudounokori/10 + string.Empty;
+		GetComponent<Text> ().text = (FenviTorScript.koudounokori/10).ToString();
 		// Any value above 10000 shows a fixed word in place of the number.
 		if (FenviTorScript.koudounokori > 10000) {
 			GetComponent<Text> ().text = "耐久";

@@ -11,8 +11,7 @@ public class questpageScript : MonoBehaviour
     void Update()
     {
 
-        // Shows the page number as text; string.Empty plus the int converts it to a string.
-        GetComponent<UnityEngine.UI.Text>().text = string.Empty + FenviTorScript.questpage;
+        GetComponent<UnityEngine.UI.Text>().text = FenviTorScript.questpage.ToString();
         // While the dialogue is closed the number is blanked, overriding the text set just above.
         if (FenviTorScript.kaiwaflg == 0) {
             GetComponent<UnityEngine.UI.Text>().text = string.Empty;
