@@ -20,8 +20,7 @@ public class cameraScript : MonoBehaviour {
     // Update is called once per frame
     void Update()
     {
-        Vector3 sintrans = transform.eulerAngles;
-        yusyutu = sintrans.y;
+        yusyutu = transform.eulerAngles.y;
 
         if(sitenScript.sitenhenkouflg == 1)
         {

@@ -38,10 +38,8 @@ public class keineScript : MonoBehaviour {
 		// published so the volley code below and other scripts can aim from them.
 		if (FenviTorScript.koudouflg == 2||FenviTorScript.koudouflg == 3||FenviTorScript.koudouflg == 4||FenviTorScript.koudouflg == 5) {
 			transform.LookAt (new Vector3 (0, 0, 0));
-			Vector3 e1 = transform.eulerAngles;
-			FenviTorScript.tekixx = e1.x;
-			Vector3 e = transform.eulerAngles;
-			FenviTorScript.tekiyy = e.y;
+			FenviTorScript.tekixx = transform.eulerAngles.x;
+			FenviTorScript.tekiyy = transform.eulerAngles.y;
 			FenviTorScript.tekizz = transform.eulerAngles.z;
 		}
 		if (FenviTorScript.koudouflg == 1) {

@@ -455,7 +455,7 @@ public class mokouScript : MonoBehaviour
         {
             GetComponent<Animator>().SetInteger("shotflg", 0);
         }
-        transform.position = new Vector3(System.Convert.ToSingle(0),0,0);
+        transform.position = new Vector3(0,0,0);
         transform.eulerAngles = new Vector3(0f, System.Convert.ToSingle(mokoukakudo), 0f);
         if (hissatuflg == 1)
         {
