@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 using static Host;
 
-/// <summary>The jobs as a player reaches them, through the scenes that the example builds and runs.</summary>
+/// <summary>The game as a player reaches it, through the scenes that the example builds and runs.</summary>
 public class PlayTests
 {
     static void Start()

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>The jobs' rules, through the scripts as the frame loop runs them.</summary>
+/// <summary>The game's rules, through the scripts as the frame loop runs them.</summary>
 public class ScriptTests
 {
     static readonly System.Type[] ui = { typeof(RectTransform) };
